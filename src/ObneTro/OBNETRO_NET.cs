@@ -120,6 +120,57 @@ namespace ObneTro
     }
 
     /// <summary>
+    /// IApp Interface
+    /// </summary>
+    [ComImport()]
+    [GuidAttribute("00D1473C-9F6D-4527-82EC-86A1C9843419")]
+    [TypeIdentifierAttribute()]
+    public interface IApp
+    {
+
+        /// <summary>
+        /// GetChannel Method
+        /// </summary>
+        [DispId(101)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IChannel GetChannel([In()] int Index);
+
+        /// <summary>
+        /// Start Method
+        /// </summary>
+        [DispId(102)]
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        void Start();
+    }
+
+    /// <summary>
+    /// IAppEvents_Event Interface
+    /// </summary>
+    [ComImport()]
+    [GuidAttribute("B8249673-21D1-40E2-8740-FF59E2B70FBF")]
+    [TypeIdentifierAttribute("96d9b72c-93f3-4d0c-90bb-1466845156ef", "ObneTro.IAppEvents_Event")]
+    public interface IAppEvents_Event
+    {
+
+        /// <summary>
+        /// OnGetData Event
+        /// </summary>
+        event IAppEvents_OnGetDataEventHandler OnGetData;
+    }
+
+    /// <summary>
+    /// App Interface
+    /// </summary>
+    [ComImport()]
+    [GuidAttribute("5FA7E351-12E6-4D1E-9422-3A0A3A971268")]
+    [CoClass(typeof(AppClass))]
+    [TypeIdentifierAttribute()]
+    public interface App : IApp, IAppEvents_Event
+    {
+    }
+
+    /// <summary>
     /// ConnTypes Enumeration
     /// </summary>
     [GuidAttribute("41973FE5-943D-43E2-8F5F-B8C0A34E22C3")]
