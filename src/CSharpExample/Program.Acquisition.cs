@@ -1,5 +1,3 @@
-using System;
-
 using ObneTro;
 
 namespace CSharpExample
